@@ -1,0 +1,18 @@
+namespace QuestSystem
+{
+    /// <summary>
+    /// A quest's texts and its completion.
+    /// </summary>
+    public interface IQuestInformation
+    {
+        string Name { get; }
+
+        string Summary { get; }
+
+        string Hint { get; }
+
+        string Dialogue { get; }
+
+        bool QuestCompleted { get; set; }
+    }
+}
