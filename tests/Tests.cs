@@ -26,4 +26,11 @@ public class Tests
         var deer = Load(new DeerStates(), "{'onGround':true,'isAiming':true,'onOverride':true}");
         Assert.Equal(new[] { true, false, true, false, false, true }, new[] { deer.onGround, deer.isShooting, deer.isAiming, deer.isCrouching, deer.isRunning, deer.onOverride });
     }
+
+    [Fact]
+    public void IdentifierLoads()
+    {
+        IQuestIdentifier id = Load(new QuestIdenifier(), "{'sourceID':1,'questID':2,'chainQuestID':3}");
+        Assert.Equal((1, 2, 3), (id.SourceID, id.QuestID, id.ChainQuestID));
+    }
 }

@@ -4,13 +4,17 @@ namespace QuestSystem
     using UnityEngine;
 
     /// <summary>
-    /// The three IDs are private with getter-only properties and nothing in this class assigns
-    /// them, so every instance reports zero for each.
+    /// The three IDs are private with getter-only properties: the host saves and loads them, and
+    /// code gets read-only access.
     /// </summary>
+    [Serializable]
     public class QuestIdenifier : IQuestIdentifier
     {
+        [SerializeField]
         private int sourceID;
+        [SerializeField]
         private int questID;
+        [SerializeField]
         private int chainQuestID;
 
         public int SourceID
